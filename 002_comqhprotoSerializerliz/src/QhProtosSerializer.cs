@@ -1,0 +1,673 @@
+using System;
+using System.Collections.Generic;
+
+namespace com.qh.protoSerializerliz
+{
+    using global::System;
+    using global::System.IO;
+
+    public sealed partial class QhProtosSerializer : global::ProtoBuf.Meta.TypeModel {
+
+        /// <summary>
+        /// Reads an equipment reroll result. Fields 2 and 3 are parallel int lists, and the
+        /// position in one lines up with the other only if the sender keeps their order.
+        /// </summary>
+        private static global::soldaNia.mProject.gameServer.protos.Sm_WashResult Read(global::soldaNia.mProject.gameServer.protos.Sm_WashResult instance, global::ProtoBuf.ProtoReader source)
+        {
+            int key;
+            while((key = source.ReadFieldHeader()) > 0)
+            {
+                
+                switch(key)
+                {
+                    case 1:
+                        {
+                            // Every branch creates the instance lazily and registers it with the
+                            // reader before filling it, so a message with no fields still yields
+                            // an object, created after the loop.
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_WashResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var x = (int)source.ReadInt32();
+                            instance.itemId = x;
+                            break;
+                        }
+                    case 2:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_WashResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            List<int> list = instance.attrId;
+                            if(list == null)
+                            {
+                                list = new global::System.Collections.Generic.List<int>();
+                            }
+                            // Accepts both encodings of a repeated int field. A
+                            // non-length-delimited header means one value per header, and the loop
+                            // keeps reading while the next header has the same field number. A
+                            // length-delimited header means a packed block of varints.
+                            if(source.WireType != global::ProtoBuf.WireType.String)
+                            {
+                                int fieldNumber = source.FieldNumber;
+                                do
+                                {
+                                    list.Add(source.ReadInt32());
+                                }
+                                while(source.TryReadFieldHeader(fieldNumber));
+                            }
+                            else
+                            {
+                                // The packed block is read until the sub-item's length runs out.
+                                // An empty block adds nothing.
+                                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
+                                {
+                                    list.Add(source.ReadInt32());
+                                }
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            }
+                            break;
+                        }
+                    case 3:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_WashResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            List<int> list = instance.attrIncrementValue;
+                            if(list == null)
+                            {
+                                list = new global::System.Collections.Generic.List<int>();
+                            }
+                            if(source.WireType != global::ProtoBuf.WireType.String)
+                            {
+                                int fieldNumber = source.FieldNumber;
+                                do
+                                {
+                                    list.Add(source.ReadInt32());
+                                }
+                                while(source.TryReadFieldHeader(fieldNumber));
+                            }
+                            else
+                            {
+                                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
+                                {
+                                    list.Add(source.ReadInt32());
+                                }
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            }
+                            break;
+                        }
+                    default:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_WashResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            source.AppendExtensionData(instance);
+                            break;
+                        }
+                }
+            }
+            // An empty message reaches this point with instance still null. It still returns a new
+            // object, never null.
+            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_WashResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+            return instance;
+        }
+
+
+        /// <summary>
+        /// Writes a world boss message. Action and resultCode are always written, even at their
+        /// default values. Every other scalar is skipped when it equals zero or false, so a reader
+        /// sees such a field only when it is non-default.
+        /// </summary>
+        private static void Write(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss instance,global::ProtoBuf.ProtoWriter dest)
+        {
+            // Only the exact type is handled. A derived instance throws instead of losing the
+            // fields of the subclass.
+            if((object)instance.GetType() != (object)typeof(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss), instance.GetType());
+
+            {
+                global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action val = instance.action;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+                // The action goes out as wire values 1 to 5, not the enum's own numbers. The
+                // mapping must stay in step with the switch in Read, or a round trip changes the
+                // action. Any value outside the five named members throws.
+                switch(val)
+                {
+                    case global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.None:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                        break;
+                    case global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.Open:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                        break;
+                    case global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.Update:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                        break;
+                    case global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.Rank:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                        break;
+                    case global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.End:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+                        break;
+                    default:
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                        break;
+                }
+            }
+            {
+                int val = instance.resultCode;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            }
+            // False is the default and is not written, so a reader cannot tell an explicit false
+            // from an absent field.
+            if(instance.bossOpen != default(bool))
+            {
+                bool val = instance.bossOpen;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
+            }
+            if(instance.bossTime != default(int))
+            {
+                int val = instance.bossTime;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            }
+            if(instance.bossEndTime != default(int))
+            {
+                int val = instance.bossEndTime;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            }
+            // The cooldown is a 64-bit value. Zero means it is not sent.
+            if(instance.bossCD != default(long))
+            {
+                long val = instance.bossCD;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+            }
+            // The boss info is a length-prefixed sub-message under field 8. A null reference
+            // writes nothing.
+            if(instance.bossList != null)
+            {
+                global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_BossInfo val = instance.bossList;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                    Write(val, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+            // Repeated messages are not packed. Each rank entry gets its own field 10 header and
+            // its own length prefix, so three entries mean three headers. An empty list writes
+            // nothing.
+            if(instance.curRankList != null)
+            {
+                List<global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo> list = instance.curRankList;
+                // A null element inside the list reaches Write and fails there on GetType.
+                foreach(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo val in list)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                        Write(val, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+                }
+            }
+            // Damage totals use 64-bit varints. Negative values still encode, and take ten bytes.
+            if(instance.myTotalDamage != default(long))
+            {
+                long val = instance.myTotalDamage;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+            }
+            if(instance.myLastDamage != default(long))
+            {
+                long val = instance.myLastDamage;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+            }
+            if(instance.myRank != default(int))
+            {
+                int val = instance.myRank;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            }
+            if(instance.myOneRank != default(int))
+            {
+                int val = instance.myOneRank;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            }
+            if(instance.myTotalRank != default(int))
+            {
+                int val = instance.myTotalRank;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            }
+            if(instance.totalRankList != null)
+            {
+                List<global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo> list = instance.totalRankList;
+                foreach(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo val in list)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.String, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                        Write(val, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+                }
+            }
+            if(instance.damageMoney != default(int))
+            {
+                int val = instance.damageMoney;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            }
+            if(instance.damageShengwang != default(int))
+            {
+                int val = instance.damageShengwang;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            }
+            if(instance.heroAttrList1 != null)
+            {
+                List<global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList> list = instance.heroAttrList1;
+                foreach(global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList val in list)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.String, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                        Write(val, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+                }
+            }
+            if(instance.heroAttrList2 != null)
+            {
+                List<global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList> list = instance.heroAttrList2;
+                foreach(global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList val in list)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.String, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                        Write(val, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+                }
+            }
+            // Unknown fields captured while reading are written back after the known ones, so a
+            // relay keeps fields this model does not define.
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        }
+
+
+        /// <summary>
+        /// Reads a world boss message field by field until the end of the current message or
+        /// sub-item. Field numbers 3, 9 and 19 to 22 have no case here, so any such field lands in
+        /// the default branch and is kept as extension data.
+        /// </summary>
+        private static global::soldaNia.mProject.gameServer.protos.Sm_World_Boss Read(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss instance,global::ProtoBuf.ProtoReader source)
+        {
+            int key;
+            while((key = source.ReadFieldHeader()) > 0)
+            {
+                
+                switch(key)
+                {
+                    case 1:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var value = (int)source.ReadInt32();
+                            global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action val = default(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action);
+                            // Wire values 1 to 5 map to None, Open, Update, Rank and End, the same
+                            // table Write uses. Any other number, including 0, throws instead of
+                            // being stored as an undefined enum value.
+                            switch(value)
+                            {
+                                case 1:
+                                    val = global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.None;
+                                    break;
+                                case 2:
+                                    val = global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.Open;
+                                    break;
+                                case 3:
+                                    val = global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.Update;
+                                    break;
+                                case 4:
+                                    val = global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.Rank;
+                                    break;
+                                case 5:
+                                    val = global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.End;
+                                    break;
+                                default:
+                                    // After the throw, val stays at its default. This break only
+                                    // satisfies the switch syntax.
+                                    source.ThrowEnumException(typeof(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action), value);
+                                    break;
+                            }
+                            instance.action = val;
+                            break;
+                        }
+                    case 2:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var x = (int)source.ReadInt32();
+                            instance.resultCode = x;
+                            break;
+                        }
+                    case 4:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var x = (bool)source.ReadBoolean();
+                            instance.bossOpen = x;
+                            break;
+                        }
+                    case 5:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var x = (int)source.ReadInt32();
+                            instance.bossTime = x;
+                            break;
+                        }
+                    case 6:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var x = (int)source.ReadInt32();
+                            instance.bossEndTime = x;
+                            break;
+                        }
+                    case 7:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var x = (long)source.ReadInt64();
+                            instance.bossCD = x;
+                            break;
+                        }
+                    case 8:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            // Field 8 merges into any boss info already present, instead of
+                            // replacing it. If the field repeats, later values overwrite earlier
+                            // ones field by field.
+                            var existing = instance.bossList;
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var read = Read(existing, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            // Read never returns null, so this check always passes. The result is
+                            // assigned back in case Read made a new object for a null existing
+                            // value.
+                            if((object)read != null)
+                            {
+                                instance.bossList = read;
+                            }
+                            break;
+                        }
+                    case 10:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            // New rank entries are appended after any entries already on the
+                            // instance. They are not cleared first.
+                            var list = instance.curRankList;
+                            if(list == null)
+                            {
+                                list = new List<global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo>();
+                            }
+                            // Consecutive headers with the same field number are read in one go.
+                            // Each element is its own length-prefixed sub-message, read into a new
+                            // object.
+                            var fieldNumber = source.FieldNumber;
+                            do
+                            {
+                                var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                var item = Read((global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo)null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list.Add(item);
+                            }
+                            while(source.TryReadFieldHeader(fieldNumber));
+                            break;
+                        }
+                    case 11:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var x = (long)source.ReadInt64();
+                            instance.myTotalDamage = x;
+                            break;
+                        }
+                    case 12:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var x = (long)source.ReadInt64();
+                            instance.myLastDamage = x;
+                            break;
+                        }
+                    case 13:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var x = (int)source.ReadInt32();
+                            instance.myRank = x;
+                            break;
+                        }
+                    case 14:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var x = (int)source.ReadInt32();
+                            instance.myOneRank = x;
+                            break;
+                        }
+                    case 15:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var x = (int)source.ReadInt32();
+                            instance.myTotalRank = x;
+                            break;
+                        }
+                    case 16:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var list = instance.totalRankList;
+                            if(list == null)
+                            {
+                                list = new List<global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo>();
+                            }
+                            var fieldNumber = source.FieldNumber;
+                            do
+                            {
+                                var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                var item = Read((global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo)null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list.Add(item);
+                            }
+                            while(source.TryReadFieldHeader(fieldNumber));
+                            break;
+                        }
+                    case 17:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var x = (int)source.ReadInt32();
+                            instance.damageMoney = x;
+                            break;
+                        }
+                    case 18:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var x = (int)source.ReadInt32();
+                            instance.damageShengwang = x;
+                            break;
+                        }
+                    case 23:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            // Hero attribute lists 1 and 2 follow the same pattern under fields 23
+                            // and 24, each entry a separate sub-message.
+                            var list = instance.heroAttrList1;
+                            if(list == null)
+                            {
+                                list = new List<global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList>();
+                            }
+                            var fieldNumber = source.FieldNumber;
+                            do
+                            {
+                                var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                var item = Read((global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList)null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list.Add(item);
+                            }
+                            while(source.TryReadFieldHeader(fieldNumber));
+                            break;
+                        }
+                    case 24:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var list = instance.heroAttrList2;
+                            if(list == null)
+                            {
+                                list = new List<global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList>();
+                            }
+                            var fieldNumber = source.FieldNumber;
+                            do
+                            {
+                                var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                var item = Read((global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList)null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list.Add(item);
+                            }
+                            while(source.TryReadFieldHeader(fieldNumber));
+                            break;
+                        }
+                    default:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            source.AppendExtensionData(instance);
+                            break;
+                        }
+                }
+            }
+            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+            return instance;
+        }
+
+
+        /// <summary>
+        /// Writes boss info. Id, HP and level are written even when zero. HP uses a 64-bit varint,
+        /// so large values such as 5,000,000,000 fit.
+        /// </summary>
+        private static void Write(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_BossInfo instance,global::ProtoBuf.ProtoWriter dest)
+        {
+            if((object)instance.GetType() != (object)typeof(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_BossInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_BossInfo), instance.GetType());
+
+            {
+                int val = instance.bossId;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            }
+            {
+                long val = instance.bossHp;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+            }
+            {
+                int val = instance.bossLevel;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            }
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        }
+
+
+        /// <summary>
+        /// Each field overwrites the current value. When a field repeats, the last occurrence wins.
+        /// </summary>
+        private static global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_BossInfo Read(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_BossInfo instance,global::ProtoBuf.ProtoReader source)
+        {
+            int key;
+            while((key = source.ReadFieldHeader()) > 0)
+            {
+                
+                switch(key)
+                {
+                    case 1:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_BossInfo(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var x = (int)source.ReadInt32();
+                            instance.bossId = x;
+                            break;
+                        }
+                    case 2:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_BossInfo(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var x = (long)source.ReadInt64();
+                            instance.bossHp = x;
+                            break;
+                        }
+                    case 3:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_BossInfo(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var x = (int)source.ReadInt32();
+                            instance.bossLevel = x;
+                            break;
+                        }
+                    default:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_BossInfo(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            source.AppendExtensionData(instance);
+                            break;
+                        }
+                }
+            }
+            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_BossInfo(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+            return instance;
+        }
+
+
+        /// <summary>
+        /// Writes one rank entry. The player name is raw bytes, written as-is, with no text
+        /// encoding applied. A null name is omitted, while an empty array still writes a header
+        /// with length 0. Damage is always written.
+        /// </summary>
+        private static void Write(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo instance,global::ProtoBuf.ProtoWriter dest)
+        {
+            if((object)instance.GetType() != (object)typeof(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo), instance.GetType());
+
+            if(instance.playerName != null)
+            {
+                byte[] val = instance.playerName;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.ProtoWriter.WriteBytes(val, dest);
+            }
+            {
+                long val = instance.damage;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+            }
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        }
+
+
+        /// <summary>
+        /// Reads one rank entry inside its sub-item. Unknown fields are kept as extension data.
+        /// </summary>
+        private static global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo Read(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo instance,global::ProtoBuf.ProtoReader source)
+        {
+            int key;
+            while((key = source.ReadFieldHeader()) > 0)
+            {
+                
+                switch(key)
+                {
+                    case 1:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            // AppendBytes joins the new bytes onto any name already present. If
+                            // field 1 occurs twice, the name becomes the two pieces joined
+                            // together, not the last one.
+                            var x = (byte[])global::ProtoBuf.ProtoReader.AppendBytes(instance.playerName, source);
+                            if((object)x != null)
+                            {
+                                instance.playerName = x;
+                            }
+                            break;
+                        }
+                    case 2:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var x = (long)source.ReadInt64();
+                            instance.damage = x;
+                            break;
+                        }
+                    default:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            source.AppendExtensionData(instance);
+                            break;
+                        }
+                }
+            }
+            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+            return instance;
+        }
+    }
+}
