@@ -66,5 +66,31 @@ namespace soldaNia.mProject.gameServer.protos {
           { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
   
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Cm_Barracks")]
+    public partial class Cm_Barracks : global::ProtoBuf.IExtensible {
+        public Cm_Barracks() {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+        [global::ProtoBuf.ProtoContract(Name=@"Action")]
+        public enum Action {
+        }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_Barracks")]
+    public partial class Sm_Barracks : global::ProtoBuf.IExtensible {
+        public Sm_Barracks() {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+        [global::ProtoBuf.ProtoContract(Name=@"Action")]
+        public enum Action {
+        }
+    }
 }
 #endregion

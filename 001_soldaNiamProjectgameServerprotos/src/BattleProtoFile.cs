@@ -734,5 +734,50 @@ namespace soldaNia.mProject.gameServer.protos {
           { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
         
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Cm_BEX_HeroState_BT")]
+    public partial class Cm_BEX_HeroState_BT : global::ProtoBuf.IExtensible {
+        public Cm_BEX_HeroState_BT() {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Cm_BEX_TeamState_BT")]
+    public partial class Cm_BEX_TeamState_BT : global::ProtoBuf.IExtensible {
+        public Cm_BEX_TeamState_BT() {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"EnemyInfo_BT")]
+    public partial class EnemyInfo_BT : global::ProtoBuf.IExtensible {
+        public EnemyInfo_BT() {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MagicEquipment_BT")]
+    public partial class MagicEquipment_BT : global::ProtoBuf.IExtensible {
+        public MagicEquipment_BT() {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PvpSimplePlayer_BT")]
+    public partial class PvpSimplePlayer_BT : global::ProtoBuf.IExtensible {
+        public PvpSimplePlayer_BT() {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 }
 #endregion

@@ -177,4 +177,13 @@ namespace soldaNia.mProject.gameServer.protos
 
     }
     
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_DiscountAndLimitBuy_IdAndCount")]
+    public partial class Sm_DiscountAndLimitBuy_IdAndCount : global::ProtoBuf.IExtensible {
+        public Sm_DiscountAndLimitBuy_IdAndCount() {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 }

@@ -783,4 +783,128 @@ namespace soldaNia.mProject.gameServer.protos
 		}
 		#endregion
 	}
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Cm_Consortia")]
+    public partial class Cm_Consortia : global::ProtoBuf.IExtensible {
+        public Cm_Consortia() {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+        [global::ProtoBuf.ProtoContract(Name=@"Action")]
+        public enum Action {
+        }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_Consortia")]
+    public partial class Sm_Consortia : global::ProtoBuf.IExtensible {
+        public Sm_Consortia() {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+        [global::ProtoBuf.ProtoContract(Name=@"Action")]
+        public enum Action {
+        }
+
+        [global::ProtoBuf.ProtoContract(Name=@"Job")]
+        public enum Job {
+        }
+
+        [global::ProtoBuf.ProtoContract(Name=@"LogAction")]
+        public enum LogAction {
+        }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_Consortia_Base")]
+    public partial class Sm_Consortia_Base : global::ProtoBuf.IExtensible {
+        public Sm_Consortia_Base() {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_Consortia_ConsortiaInfo")]
+    public partial class Sm_Consortia_ConsortiaInfo : global::ProtoBuf.IExtensible {
+        public Sm_Consortia_ConsortiaInfo() {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_Consortia_JoinConsortia_List")]
+    public partial class Sm_Consortia_JoinConsortia_List : global::ProtoBuf.IExtensible {
+        public Sm_Consortia_JoinConsortia_List() {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_Consortia_JoinPlayer_List")]
+    public partial class Sm_Consortia_JoinPlayer_List : global::ProtoBuf.IExtensible {
+        public Sm_Consortia_JoinPlayer_List() {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_Consortia_List")]
+    public partial class Sm_Consortia_List : global::ProtoBuf.IExtensible {
+        public Sm_Consortia_List() {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_Consortia_Log")]
+    public partial class Sm_Consortia_Log : global::ProtoBuf.IExtensible {
+        public Sm_Consortia_Log() {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_Consortia_Log_List")]
+    public partial class Sm_Consortia_Log_List : global::ProtoBuf.IExtensible {
+        public Sm_Consortia_Log_List() {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_Consortia_PlayerInfo")]
+    public partial class Sm_Consortia_PlayerInfo : global::ProtoBuf.IExtensible {
+        public Sm_Consortia_PlayerInfo() {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_Consortia_Worship_NameAndResource")]
+    public partial class Sm_Consortia_Worship_NameAndResource : global::ProtoBuf.IExtensible {
+        public Sm_Consortia_Worship_NameAndResource() {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_Consortia_WorshipPlayerId_List")]
+    public partial class Sm_Consortia_WorshipPlayerId_List : global::ProtoBuf.IExtensible {
+        public Sm_Consortia_WorshipPlayerId_List() {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 }

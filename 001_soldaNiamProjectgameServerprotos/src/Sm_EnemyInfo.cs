@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using soldaNia.soldaNia.common;
 using ProtoBuf;
 
 namespace soldaNia.mProject.gameServer.protos

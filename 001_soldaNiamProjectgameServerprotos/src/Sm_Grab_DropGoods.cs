@@ -1,5 +1,4 @@
 using System;
-using soldaNia.soldaNia.common;
 using ProtoBuf;
 
 namespace soldaNia.mProject.gameServer.protos

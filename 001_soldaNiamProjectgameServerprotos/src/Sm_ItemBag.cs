@@ -252,4 +252,13 @@ namespace  soldaNia.mProject.gameServer.protos
 			{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_ItemBag_ItemPojo")]
+    public partial class Sm_ItemBag_ItemPojo : global::ProtoBuf.IExtensible {
+        public Sm_ItemBag_ItemPojo() {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 }

@@ -523,4 +523,26 @@ namespace soldaNia.mProject.gameServer.protos
 
     }
     #endregion
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_HeroAttr")]
+    public partial class Sm_HeroAttr : global::ProtoBuf.IExtensible {
+        public Sm_HeroAttr() {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+        [global::ProtoBuf.ProtoContract(Name=@"HeroAttrType")]
+        public enum HeroAttrType {
+        }
+    }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_SteryCavernRankData")]
+    public partial class Sm_SteryCavernRankData : global::ProtoBuf.IExtensible {
+        public Sm_SteryCavernRankData() {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 }

@@ -142,4 +142,52 @@ namespace soldaNia.mProject.gameServer.protos
       return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
   }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Cm_Payment")]
+  public partial class Cm_Payment : global::ProtoBuf.IExtensible {
+      public Cm_Payment() {}
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+      [global::ProtoBuf.ProtoContract(Name=@"Action")]
+      public enum Action {
+      }
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Cm_PayMent")]
+  public partial class Cm_PayMent : global::ProtoBuf.IExtensible {
+      public Cm_PayMent() {}
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+      [global::ProtoBuf.ProtoContract(Name=@"Action")]
+      public enum Action {
+      }
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_PayMent")]
+  public partial class Sm_PayMent : global::ProtoBuf.IExtensible {
+      public Sm_PayMent() {}
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+      [global::ProtoBuf.ProtoContract(Name=@"Action")]
+      public enum Action {
+      }
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_PayMent_CardInfo")]
+  public partial class Sm_PayMent_CardInfo : global::ProtoBuf.IExtensible {
+      public Sm_PayMent_CardInfo() {}
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
 }

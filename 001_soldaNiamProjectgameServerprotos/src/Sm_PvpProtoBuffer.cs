@@ -295,4 +295,112 @@ namespace soldaNia.mProject.gameServer.protos {
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_Pvp_AfterBattleGetRewards")]
+  public partial class Sm_Pvp_AfterBattleGetRewards : global::ProtoBuf.IExtensible {
+      public Sm_Pvp_AfterBattleGetRewards() {}
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_Pvp_Battle_Data")]
+  public partial class Sm_Pvp_Battle_Data : global::ProtoBuf.IExtensible {
+      public Sm_Pvp_Battle_Data() {}
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_Pvp_BattleRankChangeInfo")]
+  public partial class Sm_Pvp_BattleRankChangeInfo : global::ProtoBuf.IExtensible {
+      public Sm_Pvp_BattleRankChangeInfo() {}
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_Pvp_Enemy")]
+  public partial class Sm_Pvp_Enemy : global::ProtoBuf.IExtensible {
+      public Sm_Pvp_Enemy() {}
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_Pvp_Goods")]
+  public partial class Sm_Pvp_Goods : global::ProtoBuf.IExtensible {
+      public Sm_Pvp_Goods() {}
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_Pvp_Hero")]
+  public partial class Sm_Pvp_Hero : global::ProtoBuf.IExtensible {
+      public Sm_Pvp_Hero() {}
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_Pvp_HeroIdAndLoc")]
+  public partial class Sm_Pvp_HeroIdAndLoc : global::ProtoBuf.IExtensible {
+      public Sm_Pvp_HeroIdAndLoc() {}
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_Pvp_Market")]
+  public partial class Sm_Pvp_Market : global::ProtoBuf.IExtensible {
+      public Sm_Pvp_Market() {}
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_Pvp_PlayerInfo")]
+  public partial class Sm_Pvp_PlayerInfo : global::ProtoBuf.IExtensible {
+      public Sm_Pvp_PlayerInfo() {}
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_Pvp_PostRewards")]
+  public partial class Sm_Pvp_PostRewards : global::ProtoBuf.IExtensible {
+      public Sm_Pvp_PostRewards() {}
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_Pvp_RankInfo")]
+  public partial class Sm_Pvp_RankInfo : global::ProtoBuf.IExtensible {
+      public Sm_Pvp_RankInfo() {}
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_Pvp_Record")]
+  public partial class Sm_Pvp_Record : global::ProtoBuf.IExtensible {
+      public Sm_Pvp_Record() {}
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
 }

@@ -310,4 +310,17 @@ namespace soldaNia.mProject.gameServer.protos
         { return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
     }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Cm_World_Boss")]
+    public partial class Cm_World_Boss : global::ProtoBuf.IExtensible {
+        public Cm_World_Boss() {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+        [global::ProtoBuf.ProtoContract(Name=@"Action")]
+        public enum Action {
+        }
+    }
 }

@@ -828,4 +828,47 @@ namespace soldaNia.mProject.centerServer.protos {
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
    
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"AccountInfo")]
+  public partial class AccountInfo : global::ProtoBuf.IExtensible {
+      public AccountInfo() {}
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Cm_Register")]
+  public partial class Cm_Register : global::ProtoBuf.IExtensible {
+      public Cm_Register() {}
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+      [global::ProtoBuf.ProtoContract(Name=@"Action")]
+      public enum Action {
+      }
+
+      [global::ProtoBuf.ProtoContract(Name=@"Sex")]
+      public enum Sex {
+      }
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sm_Register")]
+  public partial class Sm_Register : global::ProtoBuf.IExtensible {
+      public Sm_Register() {}
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+      [global::ProtoBuf.ProtoContract(Name=@"Action")]
+      public enum Action {
+      }
+
+      [global::ProtoBuf.ProtoContract(Name=@"Result")]
+      public enum Result {
+      }
+  }
 }
