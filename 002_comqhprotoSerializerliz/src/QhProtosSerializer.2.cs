@@ -3,6 +3,11 @@ namespace com.qh.protoSerializerliz
 	public sealed partial class QhProtosSerializer : ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
+		/// Each contract type this model knows, with its fixed key. Filled once by the static constructor below.
+		/// </summary>
+		private static readonly System.Collections.Generic.Dictionary<System.Type, int> knownTypes;
+
+		/// <summary>
 		/// The static constructor runs once, before the class is first used, and the runtime does
 		/// not let two threads run it at the same time. The lookup table is therefore complete
 		/// before any serializer call can read it. If any Add below throws, the exception is

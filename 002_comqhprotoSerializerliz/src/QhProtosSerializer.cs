@@ -9,6 +9,70 @@ namespace com.qh.protoSerializerliz
     public sealed partial class QhProtosSerializer : global::ProtoBuf.Meta.TypeModel {
 
         /// <summary>
+        /// The type's index in knownTypes, or -1 for a type that is not in the table.
+        /// </summary>
+        protected override int GetKeyImpl(global::System.Type type)
+        {
+            int key;
+            return knownTypes.TryGetValue(type, out key) ? key : -1;
+        }
+
+        /// <summary>
+        /// Writes the value with this class's Write method for its key. A key with no Write method
+        /// here writes nothing.
+        /// </summary>
+        protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
+        {
+            switch(key)
+            {
+                case 346:
+                    Write((global::soldaNia.mProject.gameServer.protos.Sm_HeroAttr)value, dest);
+                    break;
+                case 349:
+                    Write((global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList)value, dest);
+                    break;
+                case 361:
+                    Write((global::soldaNia.mProject.gameServer.protos.Sm_HeroSkillLevel)value, dest);
+                    break;
+                case 538:
+                    Write((global::soldaNia.mProject.gameServer.protos.Sm_World_Boss)value, dest);
+                    break;
+                case 539:
+                    Write((global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_BossInfo)value, dest);
+                    break;
+                case 540:
+                    Write((global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo)value, dest);
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Reads a value with this class's Read method for its key. A key with no Read method here
+        /// reads nothing and hands the value back as it was.
+        /// </summary>
+        protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
+        {
+            switch(key)
+            {
+                case 346:
+                    return Read((global::soldaNia.mProject.gameServer.protos.Sm_HeroAttr)value, source);
+                case 349:
+                    return Read((global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList)value, source);
+                case 361:
+                    return Read((global::soldaNia.mProject.gameServer.protos.Sm_HeroSkillLevel)value, source);
+                case 537:
+                    return Read((global::soldaNia.mProject.gameServer.protos.Sm_WashResult)value, source);
+                case 538:
+                    return Read((global::soldaNia.mProject.gameServer.protos.Sm_World_Boss)value, source);
+                case 539:
+                    return Read((global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_BossInfo)value, source);
+                case 540:
+                    return Read((global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo)value, source);
+            }
+            return value;
+        }
+
+        /// <summary>
         /// Reads an equipment reroll result. Fields 2 and 3 are parallel int lists, and the
         /// position in one lines up with the other only if the sender keeps their order.
         /// </summary>
@@ -121,24 +185,24 @@ namespace com.qh.protoSerializerliz
             {
                 global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action val = instance.action;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                // The action goes out as wire values 1 to 5, not the enum's own numbers. The
-                // mapping must stay in step with the switch in Read, or a round trip changes the
-                // action. Any value outside the five named members throws.
+                // The action goes out as wire values 1 to 5, the same numbers as the enum's own
+                // members. The mapping must stay in step with the switch in Read, or a round trip
+                // changes the action. Any value outside the five named members throws.
                 switch(val)
                 {
-                    case global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.None:
+                    case global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.RSEP_SYNC_BOSS:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                         break;
-                    case global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.Open:
+                    case global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.RSEP_BOSS_CLEAR_CD:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                         break;
-                    case global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.Update:
+                    case global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.RSEP_BOSS_SEND_FIGHT_START:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                         break;
-                    case global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.Rank:
+                    case global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.RSEP_BOSS_SEND_FIGHT_RESULT:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                         break;
-                    case global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.End:
+                    case global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.RSEP_BOSS_SYNC_DAMAGE_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                         break;
                     default:
@@ -303,25 +367,25 @@ namespace com.qh.protoSerializerliz
                             if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                             var value = (int)source.ReadInt32();
                             global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action val = default(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action);
-                            // Wire values 1 to 5 map to None, Open, Update, Rank and End, the same
+                            // Wire values 1 to 5 map to the five members in their order, the same
                             // table Write uses. Any other number, including 0, throws instead of
                             // being stored as an undefined enum value.
                             switch(value)
                             {
                                 case 1:
-                                    val = global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.None;
+                                    val = global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.RSEP_SYNC_BOSS;
                                     break;
                                 case 2:
-                                    val = global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.Open;
+                                    val = global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.RSEP_BOSS_CLEAR_CD;
                                     break;
                                 case 3:
-                                    val = global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.Update;
+                                    val = global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.RSEP_BOSS_SEND_FIGHT_START;
                                     break;
                                 case 4:
-                                    val = global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.Rank;
+                                    val = global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.RSEP_BOSS_SEND_FIGHT_RESULT;
                                     break;
                                 case 5:
-                                    val = global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.End;
+                                    val = global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.RSEP_BOSS_SYNC_DAMAGE_RANK;
                                     break;
                                 default:
                                     // After the throw, val stays at its default. This break only
@@ -667,6 +731,245 @@ namespace com.qh.protoSerializerliz
                 }
             }
             if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+            return instance;
+        }
+
+
+        /// <summary>
+        /// Writes one hero's attributes. Table id, soldier level and soldier count are written even when
+        /// zero; the hero id is skipped at zero.
+        /// </summary>
+        private static void Write(global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList instance,global::ProtoBuf.ProtoWriter dest)
+        {
+            if((object)instance.GetType() != (object)typeof(global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList), instance.GetType());
+
+            {
+                int val = instance.heroTableId;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            }
+            if(instance.heroId != default(int))
+            {
+                int val = instance.heroId;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            }
+            if(instance.attrList != null)
+            {
+                List<global::soldaNia.mProject.gameServer.protos.Sm_HeroAttr> list = instance.attrList;
+                foreach(global::soldaNia.mProject.gameServer.protos.Sm_HeroAttr val in list)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                        Write(val, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+                }
+            }
+            {
+                int val = instance.soldierLevel;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            }
+            {
+                int val = instance.soldierNum;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            }
+            if(instance.skillLevel != null)
+            {
+                List<global::soldaNia.mProject.gameServer.protos.Sm_HeroSkillLevel> list = instance.skillLevel;
+                foreach(global::soldaNia.mProject.gameServer.protos.Sm_HeroSkillLevel val in list)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                        Write(val, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+                }
+            }
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        }
+
+
+        /// <summary>
+        /// Reads one hero's attributes. Attribute and skill entries are appended to the lists.
+        /// </summary>
+        private static global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList Read(global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList instance,global::ProtoBuf.ProtoReader source)
+        {
+            int key;
+            while((key = source.ReadFieldHeader()) > 0)
+            {
+                
+                switch(key)
+                {
+                    case 1:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var x = (int)source.ReadInt32();
+                            instance.heroTableId = x;
+                            break;
+                        }
+                    case 2:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var x = (int)source.ReadInt32();
+                            instance.heroId = x;
+                            break;
+                        }
+                    case 3:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var list = instance.attrList;
+                            if(list == null)
+                            {
+                                list = new List<global::soldaNia.mProject.gameServer.protos.Sm_HeroAttr>();
+                            }
+                            var fieldNumber = source.FieldNumber;
+                            do
+                            {
+                                var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                var item = Read((global::soldaNia.mProject.gameServer.protos.Sm_HeroAttr)null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list.Add(item);
+                            }
+                            while(source.TryReadFieldHeader(fieldNumber));
+                            break;
+                        }
+                    case 4:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var x = (int)source.ReadInt32();
+                            instance.soldierLevel = x;
+                            break;
+                        }
+                    case 5:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var x = (int)source.ReadInt32();
+                            instance.soldierNum = x;
+                            break;
+                        }
+                    case 6:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var list = instance.skillLevel;
+                            if(list == null)
+                            {
+                                list = new List<global::soldaNia.mProject.gameServer.protos.Sm_HeroSkillLevel>();
+                            }
+                            var fieldNumber = source.FieldNumber;
+                            do
+                            {
+                                var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                var item = Read((global::soldaNia.mProject.gameServer.protos.Sm_HeroSkillLevel)null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list.Add(item);
+                            }
+                            while(source.TryReadFieldHeader(fieldNumber));
+                            break;
+                        }
+                    default:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            source.AppendExtensionData(instance);
+                            break;
+                        }
+                }
+            }
+            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+            return instance;
+        }
+
+
+        /// <summary>
+        /// Writes one skill level. Both fields are required and always written.
+        /// </summary>
+        private static void Write(global::soldaNia.mProject.gameServer.protos.Sm_HeroSkillLevel instance,global::ProtoBuf.ProtoWriter dest)
+        {
+            if((object)instance.GetType() != (object)typeof(global::soldaNia.mProject.gameServer.protos.Sm_HeroSkillLevel)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soldaNia.mProject.gameServer.protos.Sm_HeroSkillLevel), instance.GetType());
+
+            {
+                int val = instance.skillId;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            }
+            {
+                int val = instance.skillLevel;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            }
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        }
+
+
+        /// <summary>
+        /// Reads one skill level.
+        /// </summary>
+        private static global::soldaNia.mProject.gameServer.protos.Sm_HeroSkillLevel Read(global::soldaNia.mProject.gameServer.protos.Sm_HeroSkillLevel instance,global::ProtoBuf.ProtoReader source)
+        {
+            int key;
+            while((key = source.ReadFieldHeader()) > 0)
+            {
+                
+                switch(key)
+                {
+                    case 1:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_HeroSkillLevel(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var x = (int)source.ReadInt32();
+                            instance.skillId = x;
+                            break;
+                        }
+                    case 2:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_HeroSkillLevel(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            var x = (int)source.ReadInt32();
+                            instance.skillLevel = x;
+                            break;
+                        }
+                    default:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_HeroSkillLevel(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            source.AppendExtensionData(instance);
+                            break;
+                        }
+                }
+            }
+            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_HeroSkillLevel(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+            return instance;
+        }
+
+
+        /// <summary>
+        /// The contract declares no fields, so only the extension data is written.
+        /// </summary>
+        private static void Write(global::soldaNia.mProject.gameServer.protos.Sm_HeroAttr instance,global::ProtoBuf.ProtoWriter dest)
+        {
+            if((object)instance.GetType() != (object)typeof(global::soldaNia.mProject.gameServer.protos.Sm_HeroAttr)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soldaNia.mProject.gameServer.protos.Sm_HeroAttr), instance.GetType());
+
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        }
+
+
+        /// <summary>
+        /// Every field is kept as extension data.
+        /// </summary>
+        private static global::soldaNia.mProject.gameServer.protos.Sm_HeroAttr Read(global::soldaNia.mProject.gameServer.protos.Sm_HeroAttr instance,global::ProtoBuf.ProtoReader source)
+        {
+            int key;
+            while((key = source.ReadFieldHeader()) > 0)
+            {
+                
+                switch(key)
+                {
+                    default:
+                        {
+                            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_HeroAttr(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                            source.AppendExtensionData(instance);
+                            break;
+                        }
+                }
+            }
+            if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_HeroAttr(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
             return instance;
         }
     }
