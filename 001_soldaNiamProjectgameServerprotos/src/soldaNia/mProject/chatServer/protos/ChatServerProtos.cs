@@ -1,7 +1,6 @@
 #pragma warning disable 1591, 0612
 #region Designer generated code
 
-using scg = global::System.Collections.Generic;
 namespace soldaNia.mProject.chatServer.protos {
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Cm_Chat")]
     public partial class Cm_Chat : global::ProtoBuf.IExtensible {
