@@ -44,6 +44,10 @@ public class SerializerTests
         Assert.Equal(544, Key(typeof(SoliderInstance_BT)));
         Assert.Equal(-1, Key(typeof(OutsideTheTable)));
         Assert.False(Model.CanSerialize(typeof(OutsideTheTable)));
+
+        Assert.Throws<NotSupportedException>(() => Bytes(new galvebex.lib.network.protos.Header { bodyType = 1 }));
+        Assert.Throws<NotSupportedException>(() => Bytes(new Sm_WashResult { itemId = 7 }));
+        Assert.Throws<NotSupportedException>(() => Read<galvebex.lib.network.protos.Header>(new byte[] { 0x08, 0x01 }));
     }
 
     [Fact]

@@ -19,7 +19,7 @@ namespace com.qh.protoSerializerliz
 
         /// <summary>
         /// Writes the value with this class's Write method for its key. A key with no Write method
-        /// here writes nothing.
+        /// here is refused with a NotSupportedException rather than writing nothing.
         /// </summary>
         protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
         {
@@ -43,12 +43,14 @@ namespace com.qh.protoSerializerliz
                 case 540:
                     Write((global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo)value, dest);
                     break;
+                default:
+                    throw new global::System.NotSupportedException("QhProtosSerializer has no Write method for " + value.GetType().FullName);
             }
         }
 
         /// <summary>
         /// Reads a value with this class's Read method for its key. A key with no Read method here
-        /// reads nothing and hands the value back as it was.
+        /// is refused with a NotSupportedException rather than handing the value back unread.
         /// </summary>
         protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
         {
@@ -69,7 +71,7 @@ namespace com.qh.protoSerializerliz
                 case 540:
                     return Read((global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo)value, source);
             }
-            return value;
+            throw new global::System.NotSupportedException("QhProtosSerializer has no Read method for key " + key);
         }
 
         /// <summary>
