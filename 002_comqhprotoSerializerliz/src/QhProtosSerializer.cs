@@ -19,7 +19,7 @@ namespace com.qh.protoSerializerliz
 
         /// <summary>
         /// Writes the value with this class's Write method for its key. A key with no Write method
-        /// here is refused with a NotSupportedException rather than writing nothing.
+        /// here is refused with a NotSupportedException.
         /// </summary>
         protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
         {
@@ -50,7 +50,7 @@ namespace com.qh.protoSerializerliz
 
         /// <summary>
         /// Reads a value with this class's Read method for its key. A key with no Read method here
-        /// is refused with a NotSupportedException rather than handing the value back unread.
+        /// is refused with a NotSupportedException.
         /// </summary>
         protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
         {
