@@ -598,7 +598,7 @@ namespace com.qh.protoSerializerliz
 			knownTypes.Add(typeof(soldaNia.mProject.gameServer.protos.Sm_World_Boss.ResultCode), 542);
 			knownTypes.Add(typeof(soldaNia.mProject.gameServer.protos.Solider_BT), 543);
 			// 544 is the highest index and corresponds to the 545th entry. A new type would take
-			// 545, and the capacity passed to the dictionary on line 11 should be raised to match.
+			// 545, and the capacity passed to the dictionary above should be raised to match.
 			knownTypes.Add(typeof(soldaNia.mProject.gameServer.protos.SoliderInstance_BT), 544);
 		}
 	}
