@@ -3,9 +3,6 @@ using System.Collections.Generic;
 
 namespace com.qh.protoSerializerliz
 {
-    using global::System;
-    using global::System.IO;
-
     public sealed partial class QhProtosSerializer : global::ProtoBuf.Meta.TypeModel {
 
         /// <summary>
@@ -92,8 +89,7 @@ namespace com.qh.protoSerializerliz
                             // reader before filling it, so a message with no fields still yields
                             // an object, created after the loop.
                             if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_WashResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                            var x = (int)source.ReadInt32();
-                            instance.itemId = x;
+                            instance.itemId = source.ReadInt32();
                             break;
                         }
                     case 2:
@@ -182,7 +178,7 @@ namespace com.qh.protoSerializerliz
         {
             // Only the exact type is handled. A derived instance throws instead of losing the
             // fields of the subclass.
-            if((object)instance.GetType() != (object)typeof(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss), instance.GetType());
+            if(instance.GetType() != typeof(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss), instance.GetType());
 
             {
                 global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action val = instance.action;
@@ -193,56 +189,49 @@ namespace com.qh.protoSerializerliz
                 switch(val)
                 {
                     case global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.RSEP_SYNC_BOSS:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
                     case global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.RSEP_BOSS_CLEAR_CD:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
                     case global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.RSEP_BOSS_SEND_FIGHT_START:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
                     case global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.RSEP_BOSS_SEND_FIGHT_RESULT:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
                     case global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action.RSEP_BOSS_SYNC_DAMAGE_RANK:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                         break;
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
                         break;
                 }
             }
-            {
-                int val = instance.resultCode;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
-            }
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(instance.resultCode, dest);
             // False is the default and is not written, so a reader cannot tell an explicit false
             // from an absent field.
             if(instance.bossOpen != default(bool))
             {
-                bool val = instance.bossOpen;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(instance.bossOpen, dest);
             }
             if(instance.bossTime != default(int))
             {
-                int val = instance.bossTime;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(instance.bossTime, dest);
             }
             if(instance.bossEndTime != default(int))
             {
-                int val = instance.bossEndTime;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(instance.bossEndTime, dest);
             }
             // The cooldown is a 64-bit value. Zero means it is not sent.
             if(instance.bossCD != default(long))
             {
-                long val = instance.bossCD;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(instance.bossCD, dest);
             }
             // The boss info is a length-prefixed sub-message under field 8. A null reference
             // writes nothing.
@@ -272,33 +261,28 @@ namespace com.qh.protoSerializerliz
             // Damage totals use 64-bit varints. Negative values still encode, and take ten bytes.
             if(instance.myTotalDamage != default(long))
             {
-                long val = instance.myTotalDamage;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(instance.myTotalDamage, dest);
             }
             if(instance.myLastDamage != default(long))
             {
-                long val = instance.myLastDamage;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(instance.myLastDamage, dest);
             }
             if(instance.myRank != default(int))
             {
-                int val = instance.myRank;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(instance.myRank, dest);
             }
             if(instance.myOneRank != default(int))
             {
-                int val = instance.myOneRank;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(instance.myOneRank, dest);
             }
             if(instance.myTotalRank != default(int))
             {
-                int val = instance.myTotalRank;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(instance.myTotalRank, dest);
             }
             if(instance.totalRankList != null)
             {
@@ -313,15 +297,13 @@ namespace com.qh.protoSerializerliz
             }
             if(instance.damageMoney != default(int))
             {
-                int val = instance.damageMoney;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(instance.damageMoney, dest);
             }
             if(instance.damageShengwang != default(int))
             {
-                int val = instance.damageShengwang;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(instance.damageShengwang, dest);
             }
             if(instance.heroAttrList1 != null)
             {
@@ -367,7 +349,7 @@ namespace com.qh.protoSerializerliz
                     case 1:
                         {
                             if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                            var value = (int)source.ReadInt32();
+                            var value = source.ReadInt32();
                             global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action val = default(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss.Action);
                             // Wire values 1 to 5 map to the five members in their order, the same
                             // table Write uses. Any other number, including 0, throws instead of
@@ -401,36 +383,31 @@ namespace com.qh.protoSerializerliz
                     case 2:
                         {
                             if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                            var x = (int)source.ReadInt32();
-                            instance.resultCode = x;
+                            instance.resultCode = source.ReadInt32();
                             break;
                         }
                     case 4:
                         {
                             if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                            var x = (bool)source.ReadBoolean();
-                            instance.bossOpen = x;
+                            instance.bossOpen = source.ReadBoolean();
                             break;
                         }
                     case 5:
                         {
                             if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                            var x = (int)source.ReadInt32();
-                            instance.bossTime = x;
+                            instance.bossTime = source.ReadInt32();
                             break;
                         }
                     case 6:
                         {
                             if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                            var x = (int)source.ReadInt32();
-                            instance.bossEndTime = x;
+                            instance.bossEndTime = source.ReadInt32();
                             break;
                         }
                     case 7:
                         {
                             if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                            var x = (long)source.ReadInt64();
-                            instance.bossCD = x;
+                            instance.bossCD = source.ReadInt64();
                             break;
                         }
                     case 8:
@@ -439,14 +416,13 @@ namespace com.qh.protoSerializerliz
                             // Field 8 merges into any boss info already present, instead of
                             // replacing it. If the field repeats, later values overwrite earlier
                             // ones field by field.
-                            var existing = instance.bossList;
                             var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            var read = Read(existing, source);
+                            var read = Read(instance.bossList, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             // Read never returns null, so this check always passes. The result is
                             // assigned back in case Read made a new object for a null existing
                             // value.
-                            if((object)read != null)
+                            if(read != null)
                             {
                                 instance.bossList = read;
                             }
@@ -479,36 +455,31 @@ namespace com.qh.protoSerializerliz
                     case 11:
                         {
                             if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                            var x = (long)source.ReadInt64();
-                            instance.myTotalDamage = x;
+                            instance.myTotalDamage = source.ReadInt64();
                             break;
                         }
                     case 12:
                         {
                             if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                            var x = (long)source.ReadInt64();
-                            instance.myLastDamage = x;
+                            instance.myLastDamage = source.ReadInt64();
                             break;
                         }
                     case 13:
                         {
                             if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                            var x = (int)source.ReadInt32();
-                            instance.myRank = x;
+                            instance.myRank = source.ReadInt32();
                             break;
                         }
                     case 14:
                         {
                             if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                            var x = (int)source.ReadInt32();
-                            instance.myOneRank = x;
+                            instance.myOneRank = source.ReadInt32();
                             break;
                         }
                     case 15:
                         {
                             if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                            var x = (int)source.ReadInt32();
-                            instance.myTotalRank = x;
+                            instance.myTotalRank = source.ReadInt32();
                             break;
                         }
                     case 16:
@@ -533,15 +504,13 @@ namespace com.qh.protoSerializerliz
                     case 17:
                         {
                             if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                            var x = (int)source.ReadInt32();
-                            instance.damageMoney = x;
+                            instance.damageMoney = source.ReadInt32();
                             break;
                         }
                     case 18:
                         {
                             if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                            var x = (int)source.ReadInt32();
-                            instance.damageShengwang = x;
+                            instance.damageShengwang = source.ReadInt32();
                             break;
                         }
                     case 23:
@@ -603,23 +572,14 @@ namespace com.qh.protoSerializerliz
         /// </summary>
         private static void Write(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_BossInfo instance,global::ProtoBuf.ProtoWriter dest)
         {
-            if((object)instance.GetType() != (object)typeof(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_BossInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_BossInfo), instance.GetType());
+            if(instance.GetType() != typeof(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_BossInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_BossInfo), instance.GetType());
 
-            {
-                int val = instance.bossId;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
-            }
-            {
-                long val = instance.bossHp;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
-            }
-            {
-                int val = instance.bossLevel;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
-            }
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(instance.bossId, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(instance.bossHp, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(instance.bossLevel, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
 
@@ -638,22 +598,19 @@ namespace com.qh.protoSerializerliz
                     case 1:
                         {
                             if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_BossInfo(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                            var x = (int)source.ReadInt32();
-                            instance.bossId = x;
+                            instance.bossId = source.ReadInt32();
                             break;
                         }
                     case 2:
                         {
                             if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_BossInfo(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                            var x = (long)source.ReadInt64();
-                            instance.bossHp = x;
+                            instance.bossHp = source.ReadInt64();
                             break;
                         }
                     case 3:
                         {
                             if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_BossInfo(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                            var x = (int)source.ReadInt32();
-                            instance.bossLevel = x;
+                            instance.bossLevel = source.ReadInt32();
                             break;
                         }
                     default:
@@ -676,19 +633,15 @@ namespace com.qh.protoSerializerliz
         /// </summary>
         private static void Write(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo instance,global::ProtoBuf.ProtoWriter dest)
         {
-            if((object)instance.GetType() != (object)typeof(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo), instance.GetType());
+            if(instance.GetType() != typeof(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo), instance.GetType());
 
             if(instance.playerName != null)
             {
-                byte[] val = instance.playerName;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteBytes(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteBytes(instance.playerName, dest);
             }
-            {
-                long val = instance.damage;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
-            }
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(instance.damage, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
 
@@ -710,8 +663,8 @@ namespace com.qh.protoSerializerliz
                             // AppendBytes joins the new bytes onto any name already present. If
                             // field 1 occurs twice, the name becomes the two pieces joined
                             // together, not the last one.
-                            var x = (byte[])global::ProtoBuf.ProtoReader.AppendBytes(instance.playerName, source);
-                            if((object)x != null)
+                            var x = global::ProtoBuf.ProtoReader.AppendBytes(instance.playerName, source);
+                            if(x != null)
                             {
                                 instance.playerName = x;
                             }
@@ -720,8 +673,7 @@ namespace com.qh.protoSerializerliz
                     case 2:
                         {
                             if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_World_Boss_RankInfo(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                            var x = (long)source.ReadInt64();
-                            instance.damage = x;
+                            instance.damage = source.ReadInt64();
                             break;
                         }
                     default:
@@ -743,18 +695,14 @@ namespace com.qh.protoSerializerliz
         /// </summary>
         private static void Write(global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList instance,global::ProtoBuf.ProtoWriter dest)
         {
-            if((object)instance.GetType() != (object)typeof(global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList), instance.GetType());
+            if(instance.GetType() != typeof(global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList), instance.GetType());
 
-            {
-                int val = instance.heroTableId;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
-            }
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(instance.heroTableId, dest);
             if(instance.heroId != default(int))
             {
-                int val = instance.heroId;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(instance.heroId, dest);
             }
             if(instance.attrList != null)
             {
@@ -767,16 +715,10 @@ namespace com.qh.protoSerializerliz
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
-            {
-                int val = instance.soldierLevel;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
-            }
-            {
-                int val = instance.soldierNum;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
-            }
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(instance.soldierLevel, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(instance.soldierNum, dest);
             if(instance.skillLevel != null)
             {
                 List<global::soldaNia.mProject.gameServer.protos.Sm_HeroSkillLevel> list = instance.skillLevel;
@@ -806,15 +748,13 @@ namespace com.qh.protoSerializerliz
                     case 1:
                         {
                             if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                            var x = (int)source.ReadInt32();
-                            instance.heroTableId = x;
+                            instance.heroTableId = source.ReadInt32();
                             break;
                         }
                     case 2:
                         {
                             if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                            var x = (int)source.ReadInt32();
-                            instance.heroId = x;
+                            instance.heroId = source.ReadInt32();
                             break;
                         }
                     case 3:
@@ -839,15 +779,13 @@ namespace com.qh.protoSerializerliz
                     case 4:
                         {
                             if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                            var x = (int)source.ReadInt32();
-                            instance.soldierLevel = x;
+                            instance.soldierLevel = source.ReadInt32();
                             break;
                         }
                     case 5:
                         {
                             if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_HeroAttrList(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                            var x = (int)source.ReadInt32();
-                            instance.soldierNum = x;
+                            instance.soldierNum = source.ReadInt32();
                             break;
                         }
                     case 6:
@@ -887,18 +825,12 @@ namespace com.qh.protoSerializerliz
         /// </summary>
         private static void Write(global::soldaNia.mProject.gameServer.protos.Sm_HeroSkillLevel instance,global::ProtoBuf.ProtoWriter dest)
         {
-            if((object)instance.GetType() != (object)typeof(global::soldaNia.mProject.gameServer.protos.Sm_HeroSkillLevel)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soldaNia.mProject.gameServer.protos.Sm_HeroSkillLevel), instance.GetType());
+            if(instance.GetType() != typeof(global::soldaNia.mProject.gameServer.protos.Sm_HeroSkillLevel)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soldaNia.mProject.gameServer.protos.Sm_HeroSkillLevel), instance.GetType());
 
-            {
-                int val = instance.skillId;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
-            }
-            {
-                int val = instance.skillLevel;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
-            }
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(instance.skillId, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(instance.skillLevel, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
 
@@ -917,15 +849,13 @@ namespace com.qh.protoSerializerliz
                     case 1:
                         {
                             if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_HeroSkillLevel(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                            var x = (int)source.ReadInt32();
-                            instance.skillId = x;
+                            instance.skillId = source.ReadInt32();
                             break;
                         }
                     case 2:
                         {
                             if(instance == null) { instance = new global::soldaNia.mProject.gameServer.protos.Sm_HeroSkillLevel(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                            var x = (int)source.ReadInt32();
-                            instance.skillLevel = x;
+                            instance.skillLevel = source.ReadInt32();
                             break;
                         }
                     default:
@@ -946,7 +876,7 @@ namespace com.qh.protoSerializerliz
         /// </summary>
         private static void Write(global::soldaNia.mProject.gameServer.protos.Sm_HeroAttr instance,global::ProtoBuf.ProtoWriter dest)
         {
-            if((object)instance.GetType() != (object)typeof(global::soldaNia.mProject.gameServer.protos.Sm_HeroAttr)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soldaNia.mProject.gameServer.protos.Sm_HeroAttr), instance.GetType());
+            if(instance.GetType() != typeof(global::soldaNia.mProject.gameServer.protos.Sm_HeroAttr)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soldaNia.mProject.gameServer.protos.Sm_HeroAttr), instance.GetType());
 
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
